@@ -1,4 +1,4 @@
-// Plays Unity's part: two scene loads, each running Awake, then Start.
+// Plays Unity's part: two scene loads, each running Awake, then Start if kept.
 using System.Reflection;
 
 for (int scene = 0; scene < 2; scene++) {
